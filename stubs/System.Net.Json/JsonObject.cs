@@ -9,7 +9,7 @@ namespace System.Net.Json
     {
         object value;
 
-        public JsonObject(object value)
+        internal JsonObject(object value)
         {
             this.value = value;
         }

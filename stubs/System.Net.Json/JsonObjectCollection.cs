@@ -11,7 +11,7 @@ namespace System.Net.Json
     {
         Dictionary<string, JsonObject> fields = new Dictionary<string, JsonObject>();
 
-        public JsonObjectCollection() : base(null)
+        internal JsonObjectCollection() : base(null)
         {
         }
 
