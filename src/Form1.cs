@@ -26,7 +26,6 @@ namespace GatewayServer
             ServerClient.Gateway = this;
             Server svr = new Server(10);
             svr.ClientMessageEvent += Svr_ClientMessageEvent;
-            svr.Start();
 
 
             // The combo boxes are DropDownList with no selection by default (index -1). Index 0
@@ -254,6 +253,9 @@ namespace GatewayServer
                 PowerBoxItem.ChannelSwitch[i].SelectedIndex = 0;
             }
 
+            // Start once every device is registered: while the form loads, Invoke may run a request
+            // on the client's own thread, which would read devs as they are added.
+            svr.Start();
         }
 
         /// <summary>
