@@ -42,33 +42,33 @@ namespace GatewayServer
             // Each device binds its live UI controls rather than copies. Status replies and
             // control commands therefore read and write the fields the user edits. The control
             // lists must stay in channel order (0, 1, 2).
-            DengGuang Item = new DengGuang(0);
-            Item.Name = "灯光0";
-            Item.Names.Add(dg00_name);
-            Item.Names.Add(dg01_name);
-            Item.Names.Add(dg02_name);
-            Item.Switch.Add(dg00_switch);
-            Item.Switch.Add(dg01_switch);
-            Item.Switch.Add(dg02_switch);
-            Item.Brightness.Add(dg00_brightness);
-            Item.Brightness.Add(dg01_brightness);
-            Item.Brightness.Add(dg02_brightness);
+            DengGuang DengGuangItem = new DengGuang(0);
+            DengGuangItem.Name = "灯光0";
+            DengGuangItem.Names.Add(dg00_name);
+            DengGuangItem.Names.Add(dg01_name);
+            DengGuangItem.Names.Add(dg02_name);
+            DengGuangItem.Switch.Add(dg00_switch);
+            DengGuangItem.Switch.Add(dg01_switch);
+            DengGuangItem.Switch.Add(dg02_switch);
+            DengGuangItem.Brightness.Add(dg00_brightness);
+            DengGuangItem.Brightness.Add(dg01_brightness);
+            DengGuangItem.Brightness.Add(dg02_brightness);
             // Dictionary.Add throws on a duplicate key, so every device here, of any type, must
             // produce a distinct ID.
-            devs.Add(Item.ID, Item);
+            devs.Add(DengGuangItem.ID, DengGuangItem);
 
-            Item = new DengGuang(1);
-            Item.Name = "灯光1";
-            Item.Names.Add(dg10_name);
-            Item.Names.Add(dg11_name);
-            Item.Names.Add(dg12_name);
-            Item.Switch.Add(dg10_switch);
-            Item.Switch.Add(dg11_switch);
-            Item.Switch.Add(dg12_switch);
-            Item.Brightness.Add(dg10_brightness);
-            Item.Brightness.Add(dg11_brightness);
-            Item.Brightness.Add(dg12_brightness);
-            devs.Add(Item.ID, Item);
+            DengGuangItem = new DengGuang(1);
+            DengGuangItem.Name = "灯光1";
+            DengGuangItem.Names.Add(dg10_name);
+            DengGuangItem.Names.Add(dg11_name);
+            DengGuangItem.Names.Add(dg12_name);
+            DengGuangItem.Switch.Add(dg10_switch);
+            DengGuangItem.Switch.Add(dg11_switch);
+            DengGuangItem.Switch.Add(dg12_switch);
+            DengGuangItem.Brightness.Add(dg10_brightness);
+            DengGuangItem.Brightness.Add(dg11_brightness);
+            DengGuangItem.Brightness.Add(dg12_brightness);
+            devs.Add(DengGuangItem.ID, DengGuangItem);
 
             cl0_switch.SelectedIndex = 0;
             cl1_switch.SelectedIndex = 0;
@@ -129,20 +129,20 @@ namespace GatewayServer
             ac1_mode.SelectedIndex = 0;
             ac1_wind.SelectedIndex = 0;
 
-            AC Item1 = new AC(0);
-            Item1.Name = ac0_name;
-            Item1.Switch = ac0_switch;
-            Item1.Tempreture = ac0_tempreture;
-            Item1.Mode = ac0_mode;
-            Item1.Wind = ac0_wind;
-            devs.Add(Item1.ID, Item1);
-            Item1 = new AC(1);
-            Item1.Name = ac1_name;
-            Item1.Switch = ac1_switch;
-            Item1.Tempreture = ac1_tempreture;
-            Item1.Mode = ac1_mode;
-            Item1.Wind = ac1_wind;
-            devs.Add(Item1.ID, Item1);
+            AC ACItem = new AC(0);
+            ACItem.Name = ac0_name;
+            ACItem.Switch = ac0_switch;
+            ACItem.Tempreture = ac0_tempreture;
+            ACItem.Mode = ac0_mode;
+            ACItem.Wind = ac0_wind;
+            devs.Add(ACItem.ID, ACItem);
+            ACItem = new AC(1);
+            ACItem.Name = ac1_name;
+            ACItem.Switch = ac1_switch;
+            ACItem.Tempreture = ac1_tempreture;
+            ACItem.Mode = ac1_mode;
+            ACItem.Wind = ac1_wind;
+            devs.Add(ACItem.ID, ACItem);
 
             ty0_switch.SelectedIndex = 0;
             ty0_src.SelectedIndex = 0;
